@@ -39,6 +39,12 @@ public class ProgramTests
         Assert.Equal(string.Concat(Enumerable.Repeat("Please, enter your age.\n", 3)) + "It is ¤12.00.\n", output);
     }
 
+    [Fact]
+    public void TicketEndsWithoutAPriceWhenInputEnds()
+    {
+        Assert.Equal("Please, enter your age.\nPlease, enter your age.\n", Run("001_part", "abc\n"));
+    }
+
     [Theory]
     [InlineData(12, "It is free for you")]
     [InlineData(13, "It is ¤5.00.")]
@@ -99,11 +105,12 @@ public class ProgramTests
     }
 
     [Theory]
-    [InlineData("e")]
-    [InlineData("E")]
-    public void RefundOnExit(string exit)
+    [InlineData("e\nq\n")]
+    [InlineData("E\nq\n")]
+    [InlineData("")]
+    public void RefundOnExitOrEndOfInput(string exit)
     {
-        Assert.EndsWith("Your total so far is ¤0.15.\nHere are your ¤0.15 back.\n", Run("007_part", "d\nn\n" + exit + "\nq\n"));
+        Assert.EndsWith("Your total so far is ¤0.15.\nHere are your ¤0.15 back.\n", Run("007_part", "d\nn\n" + exit));
     }
 
     [Fact]

@@ -9,8 +9,11 @@ class Program
     {
       Console.Write("Please, enter your age.\n");
       string input = Console.ReadLine();
-      // TryParse fails on null (end of input), so closed stdin loops forever; negatives are
-      // rejected too.
+      // End of input leaves without a price; a non-number or a negative age asks again.
+      if (input == null)
+      {
+        return;
+      }
       success = int.TryParse(input, out age) && age >= 0;
     }
     while (!success);

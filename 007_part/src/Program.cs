@@ -28,8 +28,9 @@ class Program
                     break;
                 case "e":
                 case "E":
-                    // Folds "E" into "e" because the loop condition and the refund check below
-                    // compare only against lowercase "e".
+                case null:
+                    // Folds "E" and end of input into "e" because the loop condition and the refund
+                    // check below compare only against lowercase "e".
                     choice = "e";
                     break;
                 default:
