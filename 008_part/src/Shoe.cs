@@ -45,25 +45,25 @@ class Shoe
     }
 
     //static method that converts from US size to UK size
-    public static double UStoUKConverter(string tyP, double siP)
+    public static double UStoUKConverter(string typeP, double sizeP)
     {
-        if (tyP == "C")
+        if (typeP == "C")
         {
             // Child sizes 2 to 13 drop by one (US 12 gives UK 11), sizes 1 and 1.5 become UK 13
             // and 13.5, and anything else returns -1.
-            if (siP <= 13 && siP >= 2)
+            if (sizeP <= 13 && sizeP >= 2)
             {
-                return siP - 1;
-            } else if (siP == 1 || siP == 1.5) {
-                return siP + 12;
+                return sizeP - 1;
+            } else if (sizeP == 1 || sizeP == 1.5) {
+                return sizeP + 12;
             } else {
                 return -1.0;
             }
-        } else if (tyP == "W" && (siP >= 5.5 && siP <= 11)) {
+        } else if (typeP == "W" && (sizeP >= 5.5 && sizeP <= 11)) {
             // Women's sizes 5.5 to 11 drop by 2.5, so US 5.5 gives UK 3, while US 5 returns -1.
-            return siP - 2.5;
-        } else if (tyP == "M" && (siP >= 5 && siP <= 16)) {
-            return siP - 1;
+            return sizeP - 2.5;
+        } else if (typeP == "M" && (sizeP >= 5 && sizeP <= 16)) {
+            return sizeP - 1;
         } else {
             return -1.0;
         }
